@@ -1,6 +1,5 @@
 #pragma warning disable
 using System;
-using System.Reflection;
 
 [System.CodeDom.Compiler.GeneratedCode("Nerdbank.GitVersioning.Tasks", "3.6.133.12845")]
 [System.Diagnostics.CodeAnalysis.ExcludeFromCodeCoverage]
